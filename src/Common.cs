@@ -171,6 +171,14 @@ namespace CanMiniIMU
         }
 
         /// <summary>
+        /// 提示框类型，与bShowDialogResult的msgType对应
+        /// </summary>
+        public static class DialogType
+        {
+            public const int Error = 2;
+        }
+
+        /// <summary>
         /// 弹出提示框
         /// </summary>
         /// <param name="TextMsg"></param>

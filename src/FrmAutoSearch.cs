@@ -1,4 +1,4 @@
-using Common;
+using static CanMiniIMU.Common;
 using ConfigHelper;
 using ISerialPort;
 using System;

@@ -1,4 +1,4 @@
-using Common;
+using static CanMiniIMU.Common;
 using ISerialPort;
 using System;
 using System.IO;

@@ -9,7 +9,7 @@ using System.Linq;
 using UListView;
 using System.Text;
 using System.Text.RegularExpressions;
-using Common;
+using static CanMiniIMU.Common;
 using CanMiniIMU.UWindow;
 using CanMiniIMU.Utils;
 using CanMiniIMU.Bean;
