@@ -47,7 +47,7 @@ namespace CanMiniIMU
         }
 
         /// <summary>
-        /// Appends one line to the list of AT exchanges. Callable from any thread; lines sent
+        /// Puts one line on top of the list of AT exchanges. Callable from any thread; lines sent
         /// before the window exists, or after it is gone, are dropped.
         /// </summary>
         public static void ShowAtCmd(string at)
@@ -61,12 +61,11 @@ namespace CanMiniIMU
             {
                 frm.BeginInvoke(new Action(() =>
                 {
-                    frm.listBoxAt.Items.Add(DateTime.Now.ToString("HH:mm:ss.fff") + " " + at);
+                    frm.listBoxAt.Items.Insert(0, DateTime.Now.ToString("HH:mm:ss.fff") + " " + at);
                     if (frm.listBoxAt.Items.Count > 500)
                     {
-                        frm.listBoxAt.Items.RemoveAt(0);
+                        frm.listBoxAt.Items.RemoveAt(500);
                     }
-                    frm.listBoxAt.TopIndex = frm.listBoxAt.Items.Count - 1;
                 }));
             }
             catch (InvalidOperationException)

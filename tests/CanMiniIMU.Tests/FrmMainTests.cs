@@ -1,0 +1,85 @@
+using ISerialPort;
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CanMiniIMU.Tests
+{
+    public class FrmMainTests : IDisposable
+    {
+        private readonly Device device = new Device("[SystemSetup]\nFixCommandCount=2\n");
+
+        private FrmMain frmMain;
+
+        public void Dispose()
+        {
+            device.Dispose();
+        }
+
+        /// <summary>
+        /// 自动搜索 as the user clicks it; the search picks AT mode by itself when it ends.
+        /// </summary>
+        private UCanModel Search()
+        {
+            frmMain = new FrmMain();
+            frmMain.Show();
+            Device.Click(frmMain, "btnAutoSearch_Click");
+            TabControl tabs = Device.Get<TabControl>(frmMain, "tabControl1");
+            Assert.Equal(new[] { Device.PortName }, new[] { tabs.SelectedTab.Name });
+            return (UCanModel)tabs.SelectedTab.Controls[0];
+        }
+
+        [Fact]
+        public void AutoSearchFindsTheAdapterAndOpensItsTabInTheChosenMode()
+        {
+            UCanModel ucan = Search();
+
+            Assert.Equal(1, frmMain.SearchMode);
+            Assert.Equal(2, ucan.GetMode());
+            Assert.True(frmMain.DeviceSet[Device.PortName].com.IsOpen);
+            Assert.Same(frmMain.DeviceSet[Device.PortName], Common.sPortArr[Device.PortName]);
+            string ini = File.ReadAllText(Path.Combine(Device.AppDir, "config.ini"));
+            Assert.Contains("SearchMaximum=2", ini);
+            Assert.Contains("SearchTimeout=20", ini);
+        }
+
+        [Fact]
+        public void ClosingTheTabClosesThePort()
+        {
+            UCanModel ucan = Search();
+            PortInfoBean bean = Common.sPortArr[Device.PortName];
+
+            Device.Click(ucan, "toolStripButton3_Click");
+
+            Assert.False(bean.com.IsOpen);
+            Assert.False(Common.sPortArr.ContainsKey(Device.PortName));
+            Assert.Empty(frmMain.DeviceSet);
+            Assert.Equal(0, Device.Get<TabControl>(frmMain, "tabControl1").TabCount);
+        }
+
+        [Fact]
+        public void FilterDialogReadsBankZeroAndSetsIt()
+        {
+            Search();
+            Common.SetMode(1, Device.PortName);
+            Assert.Equal("OK", Common.WriteAckLine("AT+CAN_FILTER0=1,0,610271232,-2097152", Device.PortName));
+            string identify = null, mask = null, readBack = null;
+            Device.WhenShown<FiltConfig>(filt =>
+            {
+                identify = Device.Get<TextBox>(filt, "tbIdentifyID").Text;
+                mask = Device.Get<TextBox>(filt, "tbMaskID").Text;
+                Device.Get<TextBox>(filt, "tbIdentifyID").Text = "00000918";
+                Device.Get<TextBox>(filt, "tbMaskID").Text = "FFFFFFFC";
+                Device.Click(filt, "button6_Click");
+                readBack = Common.WriteAckLine("AT+CAN_FILTER0=?", Device.PortName);
+            });
+
+            Device.Click(frmMain, "btnFilter_Click");
+
+            Assert.Equal("24600000", identify);
+            Assert.Equal("FFE00000", mask);
+            Assert.Equal("+CAN_FILTER0:1,0,2328,-4", readBack);
+        }
+    }
+}
