@@ -12,7 +12,9 @@ gcc -shared -fPIC -O2 -o stubs/ptyfix.so stubs/ptyfix.c -ldl
 dotnet build tests/CanMiniIMU.Tests -c Release -v quiet -nologo -clp:ErrorsOnly
 export MONO_IOMAP=all LD_PRELOAD="$PWD/stubs/ptyfix.so"
 if [ -z "$DISPLAY" ]; then
-    Xvfb :77 -screen 0 1280x1024x24 >/dev/null 2>&1 &
-    export DISPLAY=:77
+    display=77
+    while [ -e /tmp/.X$display-lock ]; do display=$((display + 1)); done
+    Xvfb :$display -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    export DISPLAY=:$display
     sleep 1
 fi

@@ -139,6 +139,7 @@ namespace CanMiniIMU
             }
             panel10.Controls.AddRange(conList2.ToArray());
 
+            curMode = wMode;
             updateThread = new Thread(updateContrlsThread);
             updateThread.IsBackground = true;
             updateThread.Start();
@@ -554,7 +555,7 @@ namespace CanMiniIMU
                                         int id = ((arrList[2] << 24) | (arrList[3] << 16) | (arrList[4] << 8) | arrList[5]);
                                         bool ide = ((id & 0x04) == 0x04);
                                         bool rtr = ((id & 0x02) == 0x02);
-                                        string ideStr = ide ? LanguageC.getResult("拓展帧", "message") : LanguageC.getResult("标准帧", "message");
+                                        string ideStr = ide ? LanguageC.getResult("扩展帧", "message") : LanguageC.getResult("标准帧", "message");
                                         string rtrStr = rtr ? LanguageC.getResult("远程帧", "message") : LanguageC.getResult("数据帧", "message");
                                         string idStr = "";
                                         // Extended ID: the value above bit 3, printed as 5+8+8+8

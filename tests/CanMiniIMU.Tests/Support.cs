@@ -71,7 +71,9 @@ namespace CanMiniIMU.Tests
 
         public void Dispose()
         {
+            // The views' receive threads end when they see this, within 50 ms.
             Common.bolExitSystem = true;
+            Common.DelayTimes(200);
             Common.closeAllPort();
             Common.sPortArr.Clear();
             process.Kill();
