@@ -610,14 +610,14 @@ namespace CanMiniIMU
                 String[] pram1 = str.Split(':');
                 String[] pram = pram1[1].Split(',');
 
-                // These assignments raise ChangeEn and cbFiltMode_SelectedIndexChanged. After
-                // load, those handlers call SetFilt with the box contents as they are at that
-                // moment.
-                this.cbFiltEN.SelectedIndex = int.Parse(pram[0]);
-                this.cbFiltMode.SelectedIndex = int.Parse(pram[1]);
-
                 this.tbIdentifyID.Text = int.Parse(pram[2]).ToString("X8");
                 this.tbMaskID.Text = int.Parse(pram[3]).ToString("X8");
+
+                // These assignments raise ChangeEn and cbFiltMode_SelectedIndexChanged. After
+                // load, those handlers call SetFilt, so the codes of this bank are set first and
+                // the bank is written back as it was read.
+                this.cbFiltEN.SelectedIndex = int.Parse(pram[0]);
+                this.cbFiltMode.SelectedIndex = int.Parse(pram[1]);
             }
             catch (Exception ex)
             {

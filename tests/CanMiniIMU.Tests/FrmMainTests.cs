@@ -59,12 +59,12 @@ namespace CanMiniIMU.Tests
         }
 
         [Fact]
-        public void FilterDialogReadsBankZeroAndSetsIt()
+        public void FilterDialogReadsBankZeroSetsItAndLeavesOtherBanksAsRead()
         {
             Search();
             Common.SetMode(1, Device.PortName);
             Assert.Equal("OK", Common.WriteAckLine("AT+CAN_FILTER0=1,0,610271232,-2097152", Device.PortName));
-            string identify = null, mask = null, readBack = null;
+            string identify = null, mask = null, readBack = null, otherBank = null;
             Device.WhenShown<FiltConfig>(filt =>
             {
                 identify = Device.Get<TextBox>(filt, "tbIdentifyID").Text;
@@ -73,6 +73,8 @@ namespace CanMiniIMU.Tests
                 Device.Get<TextBox>(filt, "tbMaskID").Text = "FFFFFFFC";
                 Device.Click(filt, "button6_Click");
                 readBack = Common.WriteAckLine("AT+CAN_FILTER0=?", Device.PortName);
+                Device.Get<ComboBox>(filt, "cbFiltNo").SelectedIndex = 3;
+                otherBank = Common.WriteAckLine("AT+CAN_FILTER3=?", Device.PortName);
             });
 
             Device.Click(frmMain, "btnFilter_Click");
@@ -80,6 +82,7 @@ namespace CanMiniIMU.Tests
             Assert.Equal("24600000", identify);
             Assert.Equal("FFE00000", mask);
             Assert.Equal("+CAN_FILTER0:1,0,2328,-4", readBack);
+            Assert.Equal("+CAN_FILTER3:0,0,0,0", otherBank);
         }
     }
 }
