@@ -88,8 +88,8 @@ namespace CanMiniIMU
             // splitContainer1.Panel2
             // 
             this.splitContainer1.Panel2.Controls.Add(this.listBoxAt);
-            this.splitContainer1.Size = new System.Drawing.Size(1000, 813);
-            this.splitContainer1.SplitterDistance = 700;
+            this.splitContainer1.Size = new System.Drawing.Size(1000, 653);
+            this.splitContainer1.SplitterDistance = 560;
             this.splitContainer1.TabIndex = 1;
             // 
             // tabControl1
@@ -98,7 +98,7 @@ namespace CanMiniIMU
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(1000, 700);
+            this.tabControl1.Size = new System.Drawing.Size(1000, 560);
             this.tabControl1.TabIndex = 0;
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
@@ -111,7 +111,7 @@ namespace CanMiniIMU
             this.listBoxAt.IntegralHeight = false;
             this.listBoxAt.Location = new System.Drawing.Point(0, 0);
             this.listBoxAt.Name = "listBoxAt";
-            this.listBoxAt.Size = new System.Drawing.Size(1000, 109);
+            this.listBoxAt.Size = new System.Drawing.Size(1000, 89);
             this.listBoxAt.TabIndex = 0;
             // 
             // statusStrip1
@@ -119,7 +119,7 @@ namespace CanMiniIMU
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statusLabelMode,
             this.statusLabelCount});
-            this.statusStrip1.Location = new System.Drawing.Point(0, 838);
+            this.statusStrip1.Location = new System.Drawing.Point(0, 678);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1000, 22);
             this.statusStrip1.TabIndex = 2;
@@ -138,7 +138,7 @@ namespace CanMiniIMU
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.ClientSize = new System.Drawing.Size(1000, 860);
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.toolStrip1);

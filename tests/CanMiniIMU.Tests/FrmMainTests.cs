@@ -59,6 +59,22 @@ namespace CanMiniIMU.Tests
         }
 
         [Fact]
+        public void FirmwareWindowTakesThePlaceOfTheMainWindowUntilClosed()
+        {
+            frmMain = new FrmMain();
+            frmMain.Show();
+            FrmCANUP frmCANUP = Device.Get<FrmCANUP>(frmMain, "frmCANUP");
+
+            Device.Click(frmMain, "btnCanUp_Click");
+            Assert.True(frmCANUP.Visible);
+            Assert.False(frmMain.Visible);
+
+            frmCANUP.Close();
+            Assert.False(frmCANUP.IsDisposed || frmCANUP.Visible);
+            Assert.True(frmMain.Visible);
+        }
+
+        [Fact]
         public void FilterDialogReadsBankZeroSetsItAndLeavesOtherBanksAsRead()
         {
             Search();
