@@ -33,6 +33,7 @@ namespace CanMiniIMU.Tests
         [Fact]
         public void AutoSearchFindsTheAdapterAndOpensItsTabInTheChosenMode()
         {
+            File.WriteAllText(Path.Combine(Device.AppDir, "config.ini"), "");
             UCanModel ucan = Search();
 
             Assert.Equal(1, frmMain.SearchMode);
@@ -56,6 +57,18 @@ namespace CanMiniIMU.Tests
             Assert.False(Common.sPortArr.ContainsKey(Device.PortName));
             Assert.Empty(frmMain.DeviceSet);
             Assert.Equal(0, Device.Get<TabControl>(frmMain, "tabControl1").TabCount);
+        }
+
+        [Fact]
+        public void ClosingTheMainWindowClosesEveryPort()
+        {
+            Search();
+            PortInfoBean bean = Common.sPortArr[Device.PortName];
+
+            frmMain.Close();
+
+            Assert.True(Common.bolExitSystem);
+            Assert.False(bean.com.IsOpen);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using CanMiniIMU.Bean;
 using CanMiniIMU.UWindow;
 using System;
 using System.Collections.Generic;
@@ -151,6 +152,22 @@ namespace CanMiniIMU.Tests
             Received(ucan, "01 23 ");
             ListView list = Device.Get<ListView>(ucan, "lstView1");
             Assert.DoesNotContain(list.Items.Cast<ListViewItem>(), i => i.SubItems[1].Text == "接收" && i.SubItems[3].Text == "03 00 ");
+        }
+
+        [Fact]
+        public void ReceiveFilterDialogKeepsItsListUnlessOkIsPressed()
+        {
+            List<ReceiveFilterBean> filters = new List<ReceiveFilterBean> { new ReceiveFilterBean { StartId = 0x100, EndId = 0x1FF } };
+            FrmReceiveFilter dialog = new FrmReceiveFilter();
+            dialog.LoadData(filters);
+            Device.Get<TextBox>(dialog, "txtStart").Text = "300";
+            Device.Get<TextBox>(dialog, "txtEnd").Text = "3FF";
+            Device.Click(dialog, "btnAdd_Click");
+
+            Device.Click(dialog, "btnCancel_Click");
+
+            Assert.Same(filters, dialog.GetData());
+            Assert.Single(filters);
         }
 
         [Fact]
