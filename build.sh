@@ -15,6 +15,7 @@ if [ -z "$DISPLAY" ]; then
     display=77
     while [ -e /tmp/.X$display-lock ]; do display=$((display + 1)); done
     Xvfb :$display -screen 0 1280x1024x24 >/dev/null 2>&1 &
+    xvfb=$!
     export DISPLAY=:$display
     sleep 1
 fi

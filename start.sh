@@ -4,7 +4,7 @@
 . "$(dirname "$0")/build.sh"
 python3 stubs/usbcan_device.py "${DEVICE:-/dev/ttyUSB0}" &
 device=$!
-trap 'kill $device' EXIT
+trap 'kill $device $xvfb' EXIT
 cd src/bin/Release/net48
 # Port names here hold slashes, so a device's logs land in data/dev.
 mkdir -p data/dev
