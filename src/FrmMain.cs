@@ -87,7 +87,6 @@ namespace CanMiniIMU
                 }
                 Common.sPortArr[device.Key] = device.Value;
                 UCanModel ucan = new UCanModel(device.Key, SearchMode, ShowAtCmd);
-                ucan.Dock = DockStyle.Fill;
                 ucan.CloseTabs += CloseDevice;
                 ucan.CountStatuTabs += ShowCount;
                 ucan.ChangeTabs += ShowMode;
@@ -95,6 +94,9 @@ namespace CanMiniIMU
                 page.Name = device.Key;
                 page.Controls.Add(ucan);
                 tabControl1.TabPages.Add(page);
+                // Docked once the page is in the tab control: under Mono, docking it earlier leaves
+                // the view's Top|Right-anchored panels outside it.
+                ucan.Dock = DockStyle.Fill;
                 tabControl1.SelectedTab = page;
                 tabControl1_SelectedIndexChanged(null, null);
             }

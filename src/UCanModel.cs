@@ -73,6 +73,9 @@ namespace CanMiniIMU
             substituteImageList.ImageSize = new Size(1, 30);
             lstView1.SmallImageList = substituteImageList;
             lstView2 = new LstView();
+            lstView2.Dock = DockStyle.Fill;
+            lstView2.View = View.Details;
+            lstView2.FullRowSelect = true;
             lstView2.Columns.Add(LanguageC.getResult("序号", "message"), 45);
             lstView2.Columns.Add(LanguageC.getResult("传输方向", "message"));
             lstView2.Columns.Add(LanguageC.getResult("时间", "message"), 120);

@@ -43,6 +43,11 @@ namespace CanMiniIMU.Tests
             string ini = File.ReadAllText(Path.Combine(Device.AppDir, "config.ini"));
             Assert.Contains("SearchMaximum=2", ini);
             Assert.Contains("SearchTimeout=20", ini);
+
+            Device.Click(ucan, "SearchTextToolStripButton_Click");
+            Panel search = Device.Get<Panel>(ucan, "SearchTextPanel");
+            Assert.True(search.Visible);
+            Assert.True(search.Parent.ClientRectangle.Contains(search.Bounds), search.Bounds + " outside " + search.Parent.ClientRectangle);
         }
 
         [Fact]

@@ -85,6 +85,8 @@ namespace CanMiniIMU.Tests
 
             ListView list = Device.Get<ListView>(ucan, "lstView2");
             Device.WaitFor(() => list.Items.Cast<ListViewItem>().Any(i => Row(i).Skip(1).SequenceEqual(new[] { "接收", i.SubItems[2].Text, "41 42 43 ", "ABC" })));
+            Assert.Equal(list.Parent.ClientRectangle, list.Bounds);
+            Assert.Equal(View.Details, list.View);
         }
 
         [Fact]
