@@ -26,10 +26,10 @@ namespace CanMiniIMU.Tests
         {
             device.Open(true);
             UCanModel ucan = new UCanModel(Device.PortName, mode, FrmMain.ShowAtCmd);
-            ucan.Dock = DockStyle.Fill;
             Form host = new Form();
             host.Size = new Size(1000, 800);
             host.Controls.Add(ucan);
+            ucan.Dock = DockStyle.Fill;
             host.Show();
             return ucan;
         }
