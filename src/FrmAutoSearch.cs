@@ -140,6 +140,7 @@ namespace CanMiniIMU
                         SearchMaximum = int.Parse(valuedd);
                         if (SearchMaximum < 1 || SearchMaximum > 100)
                         {
+                            SearchMaximum = 2;
                             ConfigHelper.ReadWriteInI.WriteString("Search", "SearchMaximum", "2", "搜索次数,最少2次最多10次,默认2次");
                         }
                     }
@@ -162,6 +163,7 @@ namespace CanMiniIMU
                         SearchTimeout = int.Parse(valueww);
                         if (SearchTimeout < 20 || SearchTimeout > 10000)
                         {
+                            SearchTimeout = 30;
                             ConfigHelper.ReadWriteInI.WriteString("Search", "SearchTimeout", "20", "搜索超时，最小20ms最大10000ms,默认30ms");
                         }
                     }
@@ -208,7 +210,6 @@ namespace CanMiniIMU
                             {
                                 if (!this.AutoSearch)
                                 {
-                                    CLose = false;
                                     break;
                                 }
                                 // The timeout is split around the baud change. With SearchTimeout
@@ -234,7 +235,7 @@ namespace CanMiniIMU
                                     // DeviceSet entry now holds it.
                                     infoBean.baud = FrmOpenCom.iBauds[i];
                                     this.father.DeviceSet.Add(port, infoBean);
-                                    this.checkedListBox1.Items.Add(port, true);
+                                    this.checkedListBox1.Invoke(new Action(() => this.checkedListBox1.Items.Add(port, true)));
                                     this.SetMessage2("[" + port + "]", true);
                                     Button2Visible(false);
                                     Button1Visible(true);
@@ -243,7 +244,8 @@ namespace CanMiniIMU
                                     break;
                                 }
                             }
-                            // Only ports where no baud rate answered are closed here.
+                            // Ports where no baud rate answered, or whose probe was cut short, are
+                            // closed here.
                             if (CLose)
                             {
                                 com.CloseSerialPort();
@@ -263,10 +265,11 @@ namespace CanMiniIMU
                 }
 
 
-                // With at least one device found this goes straight to AT command mode; with none,
-                // the dialog closes.
+                // With at least one device found this goes straight to AT command mode, unless the
+                // user has already picked a mode and so closed the dialog; with none, the dialog
+                // closes.
                 AutoSearchRuning = false;
-                if (this.father.DeviceSet.Count != 0)
+                if (this.father.DeviceSet.Count != 0 && this.Visible)
                 {
                     SetMessage2(LanguageC.getResult("请选择要打开的模式", "message"), false);
                     this.button1_Click_1(null, null);
@@ -286,7 +289,7 @@ namespace CanMiniIMU
             }
             catch (Exception error)
             {
-                MessageBox.Show("搜索异常,原因是", error.Message + "\r\n" + error.StackTrace);
+                MessageBox.Show(error.Message + "\r\n" + error.StackTrace, "搜索异常,原因是");
             }
         }
 

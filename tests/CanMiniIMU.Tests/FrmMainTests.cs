@@ -51,6 +51,28 @@ namespace CanMiniIMU.Tests
         }
 
         [Fact]
+        public void PassThroughPickedWhileTheSearchRunsIsKept()
+        {
+            frmMain = new FrmMain();
+            frmMain.Show();
+            FrmAutoSearch search = null;
+            Device.WhenShown<FrmAutoSearch>(dialog =>
+            {
+                search = dialog;
+                Button passThrough = Device.Get<Button>(dialog, "button3");
+                Device.WaitFor(() => passThrough.Visible);
+                Device.Click(dialog, "button3_Click");
+            });
+
+            Device.Click(frmMain, "btnAutoSearch_Click");
+            Device.WaitFor(() => !search.AutoSearchThread.IsAlive);
+
+            Assert.Equal(0, frmMain.SearchMode);
+            TabControl tabs = Device.Get<TabControl>(frmMain, "tabControl1");
+            Assert.Equal(0, ((UCanModel)tabs.SelectedTab.Controls[0]).GetMode());
+        }
+
+        [Fact]
         public void ClosingTheTabClosesThePort()
         {
             UCanModel ucan = Search();
