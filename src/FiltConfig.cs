@@ -653,15 +653,23 @@ namespace CanMiniIMU
         private void button6_Click(object sender, EventArgs e)
         {
             // In list mode the codes are first rebuilt from the two ID fields. In mask mode the
-            // codes already in the boxes are sent.
-            if (cbFiltMode.SelectedIndex == 0)
+            // codes already in the boxes are sent. Text that is not hex is reported, and nothing
+            // is sent.
+            try
             {
-                SetFilt();
+                if (cbFiltMode.SelectedIndex == 0)
+                {
+                    SetFilt();
+                }
+                else
+                {
+                    UpdateDisplay();
+                    SetFilt();
+                }
             }
-            else
+            catch (Exception)
             {
-                UpdateDisplay();
-                SetFilt();
+                Common.bShowDialogResult("数据格式错误", Common.DialogType.Error);
             }
 
         }

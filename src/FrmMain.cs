@@ -173,7 +173,10 @@ namespace CanMiniIMU
             }
             UCanModel ucan = (UCanModel)page.Controls[0];
             Common.SetMode(1, page.Name);
-            new FiltConfig(page.Name).ShowDialog(this);
+            using (FiltConfig filt = new FiltConfig(page.Name))
+            {
+                filt.ShowDialog(this);
+            }
             Common.SetMode(ucan.GetMode(), page.Name);
         }
 

@@ -38,6 +38,20 @@ namespace CanMiniIMU.Tests
         }
 
         [Fact]
+        public void SettingAListModeIDThatIsNotHexIsReported()
+        {
+            FiltConfig filt = new FiltConfig(Device.PortName);
+            Device.Get<ComboBox>(filt, "cbFiltMode").SelectedIndex = 1;
+            Device.Get<TextBox>(filt, "tbID1").Text = "1G3";
+            string caption = null;
+            Device.WhenShown<Form>(box => caption = box.Text);
+
+            Device.Click(filt, "button6_Click");
+
+            Assert.Equal("系统提示", caption);
+        }
+
+        [Fact]
         public void SetParamDecodesMaskModeBitsAndListModeIDs()
         {
             FiltConfig filt = new FiltConfig(Device.PortName);
