@@ -77,10 +77,9 @@ namespace CanMiniIMU
                         // button's own text is converted here and its children in the nested call.
                         if (sitm is System.Windows.Forms.ToolStripDropDownButton)
                             EnumControlConvertLanguage(sitm);
-                        // A ToolStripButton has no children, so this recursion only translates its
-                        // Text a second time. That second lookup runs on the already translated
-                        // text.
-                        if (sitm is System.Windows.Forms.ToolStripButton)
+                        // A menu bar's items are menu items: their entries are converted in the
+                        // nested call.
+                        if (sitm is System.Windows.Forms.ToolStripMenuItem)
                             EnumControlConvertLanguage(sitm);
                     }
                 }

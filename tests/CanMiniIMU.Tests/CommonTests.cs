@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CanMiniIMU.Tests
@@ -75,6 +76,12 @@ namespace CanMiniIMU.Tests
             Assert.Equal("Data<HEX>&'len'", language.getResult("数据<HEX>&\"长度\""));
             Assert.Equal("未翻译", language.getResult("未翻译"));
             Assert.Equal("未翻译", language.getResult("未翻译"));
+            MenuStrip menu = new MenuStrip();
+            ToolStripMenuItem top = new ToolStripMenuItem("未翻译");
+            top.DropDownItems.Add("数据<HEX>&\"长度\"");
+            menu.Items.Add(top);
+            language.EnumControlConvertLanguage(menu);
+            Assert.Equal("Data<HEX>&'len'", top.DropDownItems[0].Text);
             Assert.Equal(new[] { "<record>未翻译|undefind</record>" }, File.ReadAllLines(log));
         }
     }
