@@ -219,7 +219,10 @@ namespace CanMiniIMU
         /// </summary>
         private void listView_DrawColumnHeader(Object sender, DrawListViewColumnHeaderEventArgs e)
         {
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(51, 51, 55)), e.Bounds);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(51, 51, 55)))
+            {
+                e.Graphics.FillRectangle(brush, e.Bounds);
+            }
 
             TextFormatFlags flags = TextFormatFlags.Left;
 
@@ -241,8 +244,8 @@ namespace CanMiniIMU
 
         /// <summary>
         /// Reads the loopback state from the device. It switches to mode 1 to ask "AT+CAN_MODE=?"
-        /// and then restores the working mode. The reply's text after ':' equal to "1" means
-        /// loopback is on.
+        /// and then restores the mode the start/stop toggle set: the working mode when running,
+        /// mode 1 when stopped. The reply's text after ':' equal to "1" means loopback is on.
         /// </summary>
         private void readCan_Mode()
         {
@@ -260,7 +263,7 @@ namespace CanMiniIMU
             }
 
             Common.DelayTimes(100);
-            Common.SetMode(GetMode(), portName, true);
+            Common.SetMode(En ? GetMode() : 1, portName, true);
 
             if (enabelLoopBack)
             {
@@ -443,18 +446,21 @@ namespace CanMiniIMU
                 // names makes the next recording session start new files.
                 if (!Common.bolRecordData && (fileNames[0] != string.Empty || fileNames[1] != string.Empty))
                 {
-                    if (fileNames[0] != string.Empty)
+                    lock (recordStr)
                     {
-                        sw[0].Flush();
-                        sw[0].Close();
-                        recordStr[0].Clear();
-                    }
+                        if (fileNames[0] != string.Empty)
+                        {
+                            sw[0].Flush();
+                            sw[0].Close();
+                            recordStr[0].Clear();
+                        }
 
-                    if (fileNames[1] != string.Empty)
-                    {
-                        sw[1].Flush();
-                        sw[1].Close();
-                        recordStr[1].Clear();
+                        if (fileNames[1] != string.Empty)
+                        {
+                            sw[1].Flush();
+                            sw[1].Close();
+                            recordStr[1].Clear();
+                        }
                     }
 
                     fileNames[0] = "";
@@ -510,18 +516,24 @@ namespace CanMiniIMU
                                 strList.Add(stb.ToString());
                                 strList.Add(Common.getAsciiStr(stb.ToString()));
                                 strArr = strList.ToArray();
-                                records.Add(strArr);
+                                lock (records)
+                                {
+                                    records.Add(strArr);
+                                }
 
                                 if (Common.bolRecordData)
                                 {
                                     writeOk = true;
                                     // Logging starts at index 1, so the sequence number is left
                                     // out. This matches lstViewColArr, which also skips column 0.
-                                    for (int j = 1; j < strArr.Length; j++)
+                                    lock (recordStr)
                                     {
-                                        recordStr[0].Append(strArr[j] + "\t");
+                                        for (int j = 1; j < strArr.Length; j++)
+                                        {
+                                            recordStr[0].Append(strArr[j] + "\t");
+                                        }
+                                        recordStr[0].Append("\r\n");
                                     }
-                                    recordStr[0].Append("\r\n");
                                 }
 
                             }
@@ -547,7 +559,9 @@ namespace CanMiniIMU
                                         arrList.RemoveAt(0);
                                         continue;
                                     }
-                                    else if (arrList.Count > 8 && arrList[arrList.Count - 2] == 0x0D && arrList[arrList.Count - 1] == 0x0A)
+                                    // A frame ends at the CR LF after its length byte's count of
+                                    // data bytes, so CR LF inside the data does not end it.
+                                    else if (arrList.Count > 8 && arrList.Count >= 9 + arrList[6] && arrList[arrList.Count - 2] == 0x0D && arrList[arrList.Count - 1] == 0x0A)
                                     {
                                         strList.Clear();
                                         stb.Clear();
@@ -575,7 +589,7 @@ namespace CanMiniIMU
                                         // the spaced hex text.
                                         if (Common.frameIdViewMode == 0)
                                         {
-                                            idStr = Convert.ToString(Convert.ToInt32(idStr.Replace(" ", ""), 16), 2).PadLeft(ide ? 18 : 11, '0');
+                                            idStr = Convert.ToString(Convert.ToInt32(idStr.Replace(" ", ""), 16), 2).PadLeft(ide ? 29 : 11, '0');
                                         }
                                         else if (Common.frameIdViewMode == 1)
                                         {
@@ -601,16 +615,22 @@ namespace CanMiniIMU
                                         strList.Add(stb.ToString());
                                         strList.Add(Common.getAsciiStr(stb.ToString()));
                                         strArr = strList.ToArray();
-                                        records.Add(strArr);
+                                        lock (records)
+                                        {
+                                            records.Add(strArr);
+                                        }
 
                                         if (Common.bolRecordData)
                                         {
                                             writeOk = true;
-                                            for (int j = 1; j < strArr.Length; j++)
+                                            lock (recordStr)
                                             {
-                                                recordStr[1].Append(strArr[j] + "\t");
+                                                for (int j = 1; j < strArr.Length; j++)
+                                                {
+                                                    recordStr[1].Append(strArr[j] + "\t");
+                                                }
+                                                recordStr[1].Append("\r\n");
                                             }
-                                            recordStr[1].Append("\r\n");
                                         }
 
                                         // The buffer is emptied only after a full frame. Bytes
@@ -635,37 +655,43 @@ namespace CanMiniIMU
 
                     // Log files are opened lazily on the first text to write. The name holds the
                     // port, the mode and a timestamp, and the column header line is written once
-                    // at creation.
+                    // at creation. Each write is flushed, so a program that ends loses no rows.
                     if (writeOk)
                     {
-                        string outStr0 = recordStr[0].ToString();
-                        if (outStr0 != string.Empty)
+                        lock (recordStr)
                         {
-                            if (fileNames[0] == String.Empty)
+                            string outStr0 = recordStr[0].ToString();
+                            if (outStr0 != string.Empty)
                             {
-                                fileNames[0] = portName + "_" + LanguageC.getResult("透传", "message") + "_" + DateTime.Now.ToString("yyMMddHHmmss") + ".txt";
-                                sw[0] = new System.IO.StreamWriter(Common.strLogAppPath + "\\" + fileNames[0], true);
-                                sw[0].Write(lstViewColArr[0] + "\r\n");
+                                if (fileNames[0] == String.Empty)
+                                {
+                                    fileNames[0] = portName + "_" + LanguageC.getResult("透传", "message") + "_" + DateTime.Now.ToString("yyMMddHHmmss") + ".txt";
+                                    sw[0] = new System.IO.StreamWriter(Common.strLogAppPath + "\\" + fileNames[0], true);
+                                    sw[0].Write(lstViewColArr[0] + "\r\n");
+                                }
+                                sw[0].Write(outStr0);
+                                sw[0].Flush();
                             }
-                            sw[0].Write(outStr0);
-                        }
 
-                        string outStr1 = recordStr[1].ToString();
-                        if (outStr1 != string.Empty)
-                        {
-                            if (fileNames[1] == String.Empty)
+                            string outStr1 = recordStr[1].ToString();
+                            if (outStr1 != string.Empty)
                             {
-                                fileNames[1] = portName + "_" + LanguageC.getResult("AT", "message") + "_" + DateTime.Now.ToString("yyMMddHHmmss") + ".txt";
-                                sw[1] = new System.IO.StreamWriter(Common.strLogAppPath + "\\" + fileNames[1], true);
-                                sw[1].Write(lstViewColArr[1] + "\r\n");
+                                if (fileNames[1] == String.Empty)
+                                {
+                                    fileNames[1] = portName + "_" + LanguageC.getResult("AT", "message") + "_" + DateTime.Now.ToString("yyMMddHHmmss") + ".txt";
+                                    sw[1] = new System.IO.StreamWriter(Common.strLogAppPath + "\\" + fileNames[1], true);
+                                    sw[1].Write(lstViewColArr[1] + "\r\n");
+                                }
+                                sw[1].Write(outStr1);
+                                sw[1].Flush();
                             }
-                            sw[1].Write(outStr1);
+                            recordStr[0].Clear();
+                            recordStr[1].Clear();
                         }
-                        recordStr[0].Clear();
-                        recordStr[1].Clear();
                     }
                     // Only one display thread runs at a time. While one is busy, new rows keep
-                    // accumulating in records, and that thread clears the list when it finishes.
+                    // accumulating in records, and that thread removes the rows it took when it
+                    // finishes.
                     if (bolUpdateListView == false)
                     {
                         if (records.Count > 0)
@@ -680,6 +706,15 @@ namespace CanMiniIMU
                     Common.sPortArr[portName].bolUpdate = false;
                 }
                 updateThread.Join(50);
+            }
+
+            // The port was closed or the program is ending: open logs are closed with it.
+            for (int i = 0; i < 2; i++)
+            {
+                if (fileNames[i] != string.Empty)
+                {
+                    sw[i].Close();
+                }
             }
         }
 
@@ -768,11 +803,11 @@ namespace CanMiniIMU
                                 {
                                     if (lstView1.Columns.Count >= TempRecord[k].Length)
                                     {
-                                        // Column 3 is the ID. When it parses as a decimal integer
-                                        // it is shown as hex, padded to 4 digits for standard
-                                        // frames or 8 for extended ones. If parsing fails, the
-                                        // text stays as received.
-                                        if (j == 3)
+                                        // Column 3 is the ID. In the decimal view (frameIdViewMode
+                                        // 1) it is shown as hex, padded to 4 digits for standard
+                                        // frames or 8 for extended ones. If parsing fails, or in
+                                        // the other views, the text stays as received.
+                                        if (j == 3 && Common.frameIdViewMode == 1)
                                         {
                                             try
                                             {
@@ -812,9 +847,12 @@ namespace CanMiniIMU
                                 CountStatuTabs(portName, 0, int.Parse(TempRecord[count - 1][0]));
                         }
                     }
-                    // Clears the shared records list only after the UI has used it, so the
-                    // collector starts its next batch empty.
-                    TempRecord.Clear();
+                    // Removes the rows of this pass only after the UI has used them. Rows the
+                    // collector added meanwhile stay for the next pass.
+                    lock (TempRecord)
+                    {
+                        TempRecord.RemoveRange(0, count);
+                    }
                 }));
 
             }
@@ -1005,11 +1043,14 @@ namespace CanMiniIMU
                                         if (Common.bolRecordData)
                                         {
 
-                                            for (int z = 1; z < record[j].Length; z++)
+                                            lock (recordStr)
                                             {
-                                                recordStr[1].Append(record[j][z] + "\t");
+                                                for (int z = 1; z < record[j].Length; z++)
+                                                {
+                                                    recordStr[1].Append(record[j][z] + "\t");
+                                                }
+                                                recordStr[1].Append("\r\n");
                                             }
-                                            recordStr[1].Append("\r\n");
 
                                         }
                                         sendTotalCount[mIndex]++;
@@ -1137,11 +1178,14 @@ namespace CanMiniIMU
                                         if (Common.bolRecordData)
                                         {
 
-                                            for (int z = 1; z < record[j].Length; z++)
+                                            lock (recordStr)
                                             {
-                                                recordStr[1].Append(record[j][z] + "\t");
+                                                for (int z = 1; z < record[j].Length; z++)
+                                                {
+                                                    recordStr[1].Append(record[j][z] + "\t");
+                                                }
+                                                recordStr[1].Append("\r\n");
                                             }
-                                            recordStr[1].Append("\r\n");
 
                                         }
                                         sendTotalCount[mIndex]++;
@@ -1320,11 +1364,14 @@ namespace CanMiniIMU
                                         if (Common.bolRecordData)
                                         {
 
-                                            for (int z = 1; z < record[j].Length; z++)
+                                            lock (recordStr)
                                             {
-                                                recordStr[0].Append(record[j][z] + "\t");
+                                                for (int z = 1; z < record[j].Length; z++)
+                                                {
+                                                    recordStr[0].Append(record[j][z] + "\t");
+                                                }
+                                                recordStr[0].Append("\r\n");
                                             }
-                                            recordStr[0].Append("\r\n");
 
                                         }
                                         sendTotalCount[mIndex]++;
@@ -1441,11 +1488,14 @@ namespace CanMiniIMU
                                         if (Common.bolRecordData)
                                         {
 
-                                            for (int z = 1; z < record[j].Length; z++)
+                                            lock (recordStr)
                                             {
-                                                recordStr[0].Append(record[j][z] + "\t");
+                                                for (int z = 1; z < record[j].Length; z++)
+                                                {
+                                                    recordStr[0].Append(record[j][z] + "\t");
+                                                }
+                                                recordStr[0].Append("\r\n");
                                             }
-                                            recordStr[0].Append("\r\n");
 
                                         }
                                         sendTotalCount[mIndex]++;
@@ -1574,12 +1624,13 @@ namespace CanMiniIMU
             Common.SetMode(1, portName, true);
             Common.DelayTimes(50);
             // enabelLoopBack was already flipped by the click. If the device does not answer OK,
-            // both checkboxes go back to the previous state.
+            // it and both checkboxes go back to the previous state.
             if (enabelLoopBack)
             {
                 string ack = WriteAckLine("AT+CAN_MODE=1", 1);
                 if (!ack.Contains("OK"))
                 {
+                    enabelLoopBack = false;
                     cLoopBack1.Checked = false;
                     cLoopBack2.Checked = false;
                 }
@@ -1595,6 +1646,7 @@ namespace CanMiniIMU
                 string ack = WriteAckLine("AT+CAN_MODE=0", 1);
                 if (!ack.Contains("OK"))
                 {
+                    enabelLoopBack = true;
                     cLoopBack1.Checked = true;
                     cLoopBack2.Checked = true;
                 }
@@ -1695,6 +1747,7 @@ namespace CanMiniIMU
             frmReceiveFilter.LoadData(receiveFilters);
             frmReceiveFilter.ShowDialog();
             receiveFilters = frmReceiveFilter.GetData();
+            frmReceiveFilter.Dispose();
         }
 
         /// <summary>

@@ -45,6 +45,7 @@ namespace CanMiniIMU.Tests
             Common.strAppPath = AppDir;
             Common.bolExitSystem = false;
             Common.bolRecordData = false;
+            Common.frameIdViewMode = 2;
             Common.init();
             // Port names here hold slashes, so the log of /dev/ttyUSB7 lands in data/dev.
             Directory.CreateDirectory(Path.Combine(AppDir, "data", "dev"));

@@ -20,9 +20,10 @@ namespace CanMiniIMU.Tests
         }
 
         /// <summary>
-        /// The adapter in loopback, and its view made as FrmMain makes it, on a shown window.
+        /// The adapter in loopback, and its view made as FrmMain makes it, on a shown window; 启动
+        /// is clicked unless start is false.
         /// </summary>
-        private UCanModel Open(int mode)
+        private UCanModel Open(int mode, bool start = true)
         {
             device.Open(true);
             UCanModel ucan = new UCanModel(Device.PortName, mode, FrmMain.ShowAtCmd);
@@ -31,6 +32,13 @@ namespace CanMiniIMU.Tests
             host.Controls.Add(ucan);
             ucan.Dock = DockStyle.Fill;
             host.Show();
+            if (start)
+            {
+                Device.Click(ucan, "toolStripButton1_Click");
+                // The adapter's OK to the mode switch is queued on its own before anything is
+                // sent, as when the user sends later.
+                Common.DelayTimes(800);
+            }
             return ucan;
         }
 
@@ -64,14 +72,25 @@ namespace CanMiniIMU.Tests
         [Fact]
         public void AtFramesSentFromARowComeBackAsReceivedRows()
         {
-            UCanModel ucan = Open(1);
+            UCanModel ucan = Open(1, false);
             Assert.True(Device.Get<CheckBox>(ucan, "cLoopBack2").Checked);
+            // A new view is stopped, and so is the adapter: it answers configuration commands.
+            Assert.Equal("启动", Device.Get<ToolStripButton>(ucan, "toolStripButton1").Text);
+            Assert.Equal("OK", Common.WriteAckLine("AT", Device.PortName));
+            Device.Click(ucan, "toolStripButton1_Click");
 
             Device.Click(AtRow(ucan, 1, "123", 0, 0, "41 42 43"), "btnSend_Click");
             Assert.Equal(new[] { "标准帧", "数据帧", "3", "41 42 43 ", "ABC" }, Received(ucan, "01 23 ").Skip(4));
 
             Device.Click(AtRow(ucan, 2, "1ABCDE", 1, 1, "01"), "btnSend_Click");
             Assert.Equal(new[] { "扩展帧", "远程帧", "1", "01 " }, Received(ucan, "00 1A BC DE ").Skip(4).Take(4));
+
+            Device.Click(AtRow(ucan, 1, "124", 0, 0, "41 0D 0A 42"), "btnSend_Click");
+            Assert.Equal(new[] { "4", "41 0D 0A 42 " }, Received(ucan, "01 24 ").Skip(6).Take(2));
+
+            Common.frameIdViewMode = 0;
+            Device.Click(AtRow(ucan, 1, "125", 0, 0, "01"), "btnSend_Click");
+            Received(ucan, "00100100101");
         }
 
         [Fact]
@@ -132,6 +151,15 @@ namespace CanMiniIMU.Tests
             Assert.EndsWith("\t123\t标准帧\t数据帧\t2\t41 42 \tAB\t", lines[1]);
             Assert.StartsWith("接收\t", lines[2]);
             Assert.EndsWith("\t01 23 \t标准帧\t数据帧\t2\t41 42 \tAB\t", lines[2]);
+
+            // Rows logged while recording is on are in the file once the port is closed.
+            Common.bolRecordData = true;
+            Device.Click(AtRow(ucan, 1, "124", 0, 0, "43"), "btnSend_Click");
+            Received(ucan, "01 24 ");
+            ISerialPort.PortInfoBean bean;
+            Common.sPortArr.TryRemove(Device.PortName, out bean);
+            bean.com.CloseSerialPort();
+            Device.WaitFor(() => Directory.GetFiles(logDir, "ttyUSB7_AT_*.txt").Any(f => File.ReadAllText(f).Contains("\t01 24 \t")));
         }
 
         [Fact]
