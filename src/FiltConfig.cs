@@ -581,9 +581,19 @@ namespace CanMiniIMU
             int iMode = this.cbFiltMode.SelectedIndex;
 
             // Hex box text above 7FFFFFFF parses as a negative int, and ToString() then sends it
-            // with a minus sign. All four fields go out in decimal.
-            int Identify = Convert.ToInt32(this.tbIdentifyID.Text.Trim(), 16);
-            int Mask = Convert.ToInt32(this.tbMaskID.Text.Trim(), 16);
+            // with a minus sign. All four fields go out in decimal. Box text that is not hex is
+            // reported, and nothing is sent.
+            int Identify, Mask;
+            try
+            {
+                Identify = Convert.ToInt32(this.tbIdentifyID.Text.Trim(), 16);
+                Mask = Convert.ToInt32(this.tbMaskID.Text.Trim(), 16);
+            }
+            catch (Exception)
+            {
+                Common.bShowDialogResult("数据格式错误", Common.DialogType.Error);
+                return;
+            }
 
            
             String str = WriteAckLine("AT+CAN_FILTER" + iFiltNo.ToString() + "=" + iFiltEN.ToString() + "," + iMode.ToString() + "," + Identify.ToString() + "," + Mask.ToString(), 1);
@@ -653,23 +663,24 @@ namespace CanMiniIMU
         private void button6_Click(object sender, EventArgs e)
         {
             // In list mode the codes are first rebuilt from the two ID fields. In mask mode the
-            // codes already in the boxes are sent. Text that is not hex is reported, and nothing
-            // is sent.
-            try
+            // codes already in the boxes are sent. ID text that is not hex is reported, and
+            // nothing is sent.
+            if (cbFiltMode.SelectedIndex == 0)
             {
-                if (cbFiltMode.SelectedIndex == 0)
-                {
-                    SetFilt();
-                }
-                else
+                SetFilt();
+            }
+            else
+            {
+                try
                 {
                     UpdateDisplay();
-                    SetFilt();
                 }
-            }
-            catch (Exception)
-            {
-                Common.bShowDialogResult("数据格式错误", Common.DialogType.Error);
+                catch (Exception)
+                {
+                    Common.bShowDialogResult("数据格式错误", Common.DialogType.Error);
+                    return;
+                }
+                SetFilt();
             }
 
         }
